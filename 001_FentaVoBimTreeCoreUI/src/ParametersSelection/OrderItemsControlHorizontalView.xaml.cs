@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace FentaVo.BimTreeCore.UI.ParametersSelection
+{
+    public partial class OrderItemsControlHorizontalView : UserControl
+    {
+        /// <summary>
+        /// This only builds the XAML layout and does no preload or view-model hookup.
+        /// </summary>
+        public OrderItemsControlHorizontalView()
+        {
+            InitializeComponent();
+        }
+    }
+}
