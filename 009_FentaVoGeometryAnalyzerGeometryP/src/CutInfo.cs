@@ -1,0 +1,6 @@
+namespace FentaVo.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+}

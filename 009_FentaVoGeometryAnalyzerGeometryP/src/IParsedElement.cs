@@ -1,0 +1,6 @@
+namespace FentaVo.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces
+{
+    public interface IParsedElement
+    {
+    }
+}
