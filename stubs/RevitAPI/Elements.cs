@@ -19,11 +19,22 @@ public class Element
 {
     public ElementId Id { get; set; }
     public string UniqueId { get; set; }
+    public Location Location { get; set; }
 }
 
 public class FamilySymbol : Element { }
 
-public class Wall : Element { }
+public class Wall : Element
+{
+    public double Width { get; set; }
+}
+
+public class Location { }
+
+public class LocationCurve : Location
+{
+    public Curve Curve { get; set; }
+}
 
 public class Document
 {

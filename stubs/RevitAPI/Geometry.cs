@@ -18,8 +18,13 @@ public class XYZ
     public double Y { get; }
     public double Z { get; }
 
-    public bool IsAlmostEqualTo(XYZ other) =>
-        Math.Sqrt((X - other.X) * (X - other.X) + (Y - other.Y) * (Y - other.Y) + (Z - other.Z) * (Z - other.Z)) < 1e-9;
+    internal double GetLength() => Math.Sqrt(X * X + Y * Y + Z * Z);
+
+    public bool IsAlmostEqualTo(XYZ other) => (this - other).GetLength() < 1e-9;
+
+    public static XYZ operator +(XYZ a, XYZ b) => new(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+    public static XYZ operator -(XYZ a, XYZ b) => new(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+    public static XYZ operator *(XYZ a, double factor) => new(a.X * factor, a.Y * factor, a.Z * factor);
 
     // Six decimals, so points that are almost equal print alike.
     public override string ToString() =>
@@ -37,9 +42,22 @@ public abstract class Curve
         1 => End,
         _ => throw new ArgumentOutOfRangeException(nameof(index)),
     };
+
+    public abstract double Distance(XYZ point);
 }
 
 public class Line : Curve
 {
     public static Line CreateBound(XYZ start, XYZ end) => new() { Start = start, End = end };
+
+    public XYZ Direction => (End - Start) * (1 / (End - Start).GetLength());
+
+    /// <summary>Distance from the point to the nearest point of the bounded line.</summary>
+    public override double Distance(XYZ point)
+    {
+        XYZ along = End - Start;
+        XYZ toPoint = point - Start;
+        double t = (toPoint.X * along.X + toPoint.Y * along.Y + toPoint.Z * along.Z) / (along.GetLength() * along.GetLength());
+        return (toPoint - along * Math.Max(0, Math.Min(1, t))).GetLength();
+    }
 }
