@@ -2,11 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows;
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI.Selection;
-using Autodesk.Revit.Exceptions;
-using Spire.Pdf;
-using Spire.Pdf.Exporting;
-using Spire.Pdf.Exporting.XPS.Schema;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 
