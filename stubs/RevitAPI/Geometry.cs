@@ -61,3 +61,9 @@ public class Line : Curve
         return (toPoint - along * Math.Max(0, Math.Min(1, t))).GetLength();
     }
 }
+
+/// <summary>A screen rectangle; the host places floating panes with it.</summary>
+public class Rectangle
+{
+    public Rectangle(int left, int top, int right, int bottom) { }
+}

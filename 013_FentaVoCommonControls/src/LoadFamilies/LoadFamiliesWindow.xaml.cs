@@ -1,6 +1,5 @@
 using FentaVo.HelpWindow;
 using FentaVo.Wpf.Preload;
-using MessageBoxEx;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
@@ -8,7 +7,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using Autodesk.Revit.UI;
 using Ac.Mui;
-using FentaVo.Wpf.Extensions.Attributes;
 using FentaVo.Wpf.Extensions.Base;
 
 namespace FentaVo.CommonControls.LoadFamilies

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Windows.Controls;
-using FentaVo.Wpf.Extensions.Attributes;
 using FentaVo.Wpf.Extensions.Base;
 
 namespace FentaVo.CommonControls.LoadFamilies
@@ -103,7 +102,7 @@ namespace FentaVo.CommonControls.LoadFamilies
         public string SelectColumnCaption { get; set; }
         public string SelectWebColumnCaption { get; set; }
         public string DisplayColumnCaption { get; set; }
-        public List<MultiSelectItemModel<T>> Items
+        public List<SelectItemModel<T>> Items
         {
             get { return _items; }
             set
@@ -115,7 +114,7 @@ namespace FentaVo.CommonControls.LoadFamilies
         }
         #region PropertyChanged
 
-        private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+        private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
         public new event PropertyChangedEventHandler? PropertyChanged;
 
         #endregion PropertyChanged

@@ -1,7 +1,4 @@
 using System.Windows.Controls;
-using FentaVo.CommonControls.Filtering.Implementations.RecursiveFilter.Model;
-using FentaVo.CommonControls.Filtering.Implementations.RecursiveFilter.ViewModel;
-using FentaVo.Common.Debugging;
 
 namespace FentaVo.CommonControls.Filtering.Implementations.RecursiveFilter.View;
 

@@ -1,0 +1,6 @@
+namespace FentaVo.Wpf.Styles
+{
+    public class DarkTheme : IThemeResources
+    {
+    }
+}

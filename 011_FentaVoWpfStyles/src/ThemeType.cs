@@ -1,0 +1,8 @@
+namespace FentaVo.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark,
+    }
+}

@@ -1,0 +1,6 @@
+namespace FentaVo.Wpf.Extensions.Base
+{
+    public abstract class ViewModelBaseWithUIValidation : ViewModelBase
+    {
+    }
+}

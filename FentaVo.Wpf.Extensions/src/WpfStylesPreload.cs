@@ -1,0 +1,9 @@
+namespace FentaVo.Wpf.Extensions
+{
+    /// <summary>
+    /// Only constructed, by the preloader, so that its assembly loads early.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}
