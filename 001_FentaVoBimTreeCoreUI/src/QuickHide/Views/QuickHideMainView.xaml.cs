@@ -28,6 +28,7 @@ namespace FentaVo.BimTreeCore.UI.QuickHide.Views
             if (bimModel.ParentView == null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                Loaded -= MainView_Loaded;
             }
         }
 
