@@ -13,7 +13,7 @@ public partial class FormCategoryShowDataForm : System.Windows.Forms.Form
     /// Forwards one wall, its joined walls and the reference line with its end points to collect
     /// dimension references; nothing is returned.
     /// </summary>
-    private void TryDoSomething(Wall theOneWall, List<Wall> joinedWalls, DimensionedElement dimTheOneWall, XYZ oneStart, List<DimensionedElement> dimensionElements, Line myLine, XYZ oneEnd, List<Wall> masterWalls)
+    private void AddWallEndsOrConnectingWallsOuterFaces(Wall theOneWall, List<Wall> joinedWalls, DimensionedElement dimTheOneWall, XYZ oneStart, List<DimensionedElement> dimensionElements, Line myLine, XYZ oneEnd, List<Wall> masterWalls)
     {
         // If the callee rebinds dimensionElements, only this parameter changes; the caller's list
         // sees only in-place additions.

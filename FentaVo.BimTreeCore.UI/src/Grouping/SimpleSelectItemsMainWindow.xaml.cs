@@ -22,21 +22,21 @@ namespace FentaVo.BimTreeCore.UI.Grouping
         private void ViewClosing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // The close goes ahead only when the view model allows it.
-            var mainWindow = (ViewModelBase)DataContext;
-            if (!mainWindow.CanClose(null))
+            var viewModel = (ViewModelBase)DataContext;
+            if (!viewModel.CanClose(null))
             {
                 e.Cancel = true;
                 return;
             }
             // This is unhooked first so a Close raised by CloseView does not call back into this
             // window while it is already closing.
-            mainWindow.Close -= CloseView;
-            mainWindow.CloseView(true);
+            viewModel.Close -= CloseView;
+            viewModel.CloseView(true);
         }
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
-            // This only works for a window opened with ShowDialog, which then returns b.
-            DialogResult = b;
+            // This only works for a window opened with ShowDialog, which then returns result.
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

@@ -45,18 +45,18 @@ namespace FentaVo.BimTreeCore.UI.QuickHide.Views
 
         private void ViewClosing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            var mainWindow = (ViewModelBaseWithUIValidation)DataContext;
+            var viewModel = (ViewModelBaseWithUIValidation)DataContext;
             // A model that refuses to close vetoes the close.
-            if (!mainWindow.CanClose(null))
+            if (!viewModel.CanClose(null))
             {
                 e.Cancel = true;
                 return;
             }
-            mainWindow.Close -= CloseView;
-            mainWindow.CloseView(true);
+            viewModel.Close -= CloseView;
+            viewModel.CloseView(true);
         }
 
-        private void CloseView(bool b)
+        private void CloseView(bool result)
         {
             ((QuickHideRepresenterModel)DataContext).Close -= CloseView;
         }
