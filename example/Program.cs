@@ -15,7 +15,7 @@ XYZ start = new(0, 0, 0), end = new(3, 4, 0);
 var lines = new[] { Line.CreateBound(start, end), Line.CreateBound(start, end), Line.CreateBound(end, start) };
 Console.WriteLine("Distinct lines of three: " + lines.Distinct(new LineComparer()).Count());
 
-var failures = new FailuresAccessor("Load family", new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
+var failures = new FailuresAccessor(new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
 Console.WriteLine("A type that can't be made: " + new CantReplaceWarningSwallower().PreprocessFailures(failures));
 
 CultureInfo.CurrentUICulture = new CultureInfo("ru-RU");

@@ -60,7 +60,7 @@ public class LocalizedPartsTests
     {
         var swallower = new CantReplaceWarningSwallower();
         FailureProcessingResult Preprocess(params FailureMessageAccessor[] failures) =>
-            swallower.PreprocessFailures(new FailuresAccessor("Load family", failures));
+            swallower.PreprocessFailures(new FailuresAccessor(failures));
 
         Assert.Equal(FailureProcessingResult.Continue, Preprocess());
         Assert.Equal(FailureProcessingResult.ProceedWithRollBack,

@@ -12,10 +12,7 @@ namespace FentaVo.Revit.Extentions.Forms
   {
     public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
     {
-      List<FailureResolutionType> failureResTypeList = new List<FailureResolutionType>();
-      List<FailureMessageAccessor> failList = new List<FailureMessageAccessor>();
       IList<FailureMessageAccessor> failAccList = failuresAccessor.GetFailureMessages();
-      string transactionName = failuresAccessor.GetTransactionName();
       foreach (FailureMessageAccessor failureM in failAccList)
       {
         // Counts the resolution types already tried on this failure. At three or more, the user is

@@ -27,14 +27,14 @@ namespace FentaVo.BimTreeCore.UI.QuickHide.Views
             DataContext = bimModel;
             if (bimModel.ParentView == null)
             {
-                ((QuickHideRepresenterModel)DataContext).ViewLoaded();
+                bimModel.ViewLoaded();
                 Loaded -= MainView_Loaded;
             }
         }
 
         private void MainView_Loaded(object sender, RoutedEventArgs e)
         {
-            if ((QuickHideRepresenterModel)DataContext != null)
+            if (DataContext != null)
             {
                 ((QuickHideRepresenterModel)DataContext).ViewLoaded();
             }
